@@ -15,5 +15,14 @@ namespace SkiaSamples.Wasm
 		/// The handler receives the canvas instance and returns nothing.
 		/// </summary>
 		public delegate void XamlApplyHandler0(global::SkiaSharp.Views.UWP.SKXamlCanvas instance);
+
+		/// <summary>
+		/// Applies the name and handlers given in the markup to the instance, and returns it.
+		/// </summary>
+		public static global::SkiaSharp.Views.UWP.SKXamlCanvas Blooming_52f67f32db1a14903a969b92e51ac218_XamlApply(this global::SkiaSharp.Views.UWP.SKXamlCanvas instance, XamlApplyHandler0 handler)
+		{
+			handler(instance);
+			return instance;
+		}
 	}
 }

@@ -15,5 +15,14 @@ namespace SkiaSamples.Wasm
 		/// The handler receives the canvas instance and returns nothing.
 		/// </summary>
 		public delegate void XamlApplyHandler0(global::SkiaSharp.Views.UWP.SKXamlCanvas instance);
+
+		/// <summary>
+		/// Applies the name and handlers given in the markup to the instance, and returns it.
+		/// </summary>
+		public static global::SkiaSharp.Views.UWP.SKXamlCanvas Drop_d67788b42b24e1cb822d1192e7f4f571_XamlApply(this global::SkiaSharp.Views.UWP.SKXamlCanvas instance, XamlApplyHandler0 handler)
+		{
+			handler(instance);
+			return instance;
+		}
 	}
 }

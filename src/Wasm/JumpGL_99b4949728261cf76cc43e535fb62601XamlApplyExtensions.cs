@@ -16,5 +16,14 @@ namespace SkiaSamples.Wasm
 		/// The handler receives the swap chain panel instance and returns nothing.
 		/// </summary>
 		public delegate void XamlApplyHandler0(global::SkiaSharp.Views.UWP.SKSwapChainPanel instance);
+
+		/// <summary>
+		/// Applies the name and handlers given in the markup to the instance, and returns it.
+		/// </summary>
+		public static global::SkiaSharp.Views.UWP.SKSwapChainPanel JumpGL_99b4949728261cf76cc43e535fb62601_XamlApply(this global::SkiaSharp.Views.UWP.SKSwapChainPanel instance, XamlApplyHandler0 handler)
+		{
+			handler(instance);
+			return instance;
+		}
 	}
 }

@@ -15,5 +15,14 @@ namespace SkiaSamples.Wasm
 		/// The handler takes a GridView instance and returns nothing.
 		/// </summary>
 		public delegate void XamlApplyHandler5(global::Windows.UI.Xaml.Controls.GridView instance);
+
+		/// <summary>
+		/// Applies the name and handlers given in the markup to the instance, and returns it.
+		/// </summary>
+		public static global::Windows.UI.Xaml.Controls.GridView MainPage_7540f819c9bf092eadc201b13b57bc3c_XamlApply(this global::Windows.UI.Xaml.Controls.GridView instance, XamlApplyHandler5 handler)
+		{
+			handler(instance);
+			return instance;
+		}
 	}
 }

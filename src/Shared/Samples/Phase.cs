@@ -3,7 +3,7 @@ using SkiaSharp;
 namespace SkiaSamples.Shared.Samples
 {
     /// <summary>
-    /// The phases of the star-field jump. With default numbering the members are 0 to 3 in
+    /// The phases of the star-field jump. With default numbering the members are 0 to 6 in
     /// declaration order.
     /// </summary>
     public enum Phase
@@ -15,5 +15,8 @@ namespace SkiaSamples.Shared.Samples
         Jump,
         HyperCruise,
         Deceleration,
+        First,
+        ReverseHyperCruise,
+        Final,
     }
 }
