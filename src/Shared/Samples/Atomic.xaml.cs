@@ -15,7 +15,7 @@ using SkiaSharp.Views.UWP;
 
 namespace SkiaSamples.Shared.Samples
 {
-	public sealed partial class Atomic : Page
+	public sealed partial class Atomic : AnimatedPage
 	{
 		int _frame;
 
@@ -37,6 +37,7 @@ namespace SkiaSamples.Shared.Samples
 		{
 			this.InitializeComponent();
 			Canvas.PaintSurface += PaintSurface;
+			RepaintWhileShown(Canvas);
 		}
 
 		private void ConfigurePaint()
@@ -111,7 +112,7 @@ namespace SkiaSamples.Shared.Samples
 				ConfigurePaint();
 
 			// One electron is added per frame; when the current shell reaches capacity, filling
-			// moves on to the next shell.
+			// moves on to the next shell, unless it is the last one.
 			_electronCount++;
 			if (_electronCount == _atomicShells[_currentStep].Capacity)
 			{
@@ -119,7 +120,7 @@ namespace SkiaSamples.Shared.Samples
 				_electronCount = 0;
 				// A shell whose count is zero is marked with a single electron and skipped, so the
 				// next frame fills the shell after it.
-				if(!_atomicShells[++_currentStep].IsNeeded)
+				if(_currentStep < _atomicShells.Count - 1 && !_atomicShells[++_currentStep].IsNeeded)
 				{
 					_atomicShells[_currentStep].ElectronsCount = 1;
 					_currentStep++;
@@ -135,7 +136,7 @@ namespace SkiaSamples.Shared.Samples
 
 			var canvas = e.Surface.Canvas;
 
-			canvas.Clear(new SKColor(255, 255, 255, 255));
+			canvas.Clear();
 			canvas.DrawBitmap(_atomicShells[0].AtomicNucleon, 0, 0);
 
 			var center = new SKPoint(e.Info.Width / 2, e.Info.Height / 2);

@@ -16,7 +16,7 @@ using SkiaSharp.Views.UWP;
 
 namespace SkiaSamples.Shared.Samples
 {
-	public sealed partial class Blooming : Page
+	public sealed partial class Blooming : AnimatedPage
 	{
 		float _leafSize;
 
@@ -34,6 +34,7 @@ namespace SkiaSamples.Shared.Samples
 		{
 			this.InitializeComponent();
 			Canvas.PaintSurface += SKXamlCanvas_PaintSurface;
+			RepaintWhileShown(Canvas);
 		}
 
 		private void ConfigurePaint()

@@ -16,7 +16,7 @@ using SkiaSharp.Views.UWP;
 
 namespace SkiaSamples.Shared.Samples
 {
-	public sealed partial class Drop: Page
+	public sealed partial class Drop: AnimatedPage
 	{
 		SKPaint _whiteStrokePaint;
 		SKPaint _whiteStrokePaint2;
@@ -32,6 +32,7 @@ namespace SkiaSamples.Shared.Samples
 		public Drop()
 		{
 			this.InitializeComponent();
+			RepaintWhileShown(Canvas);
 		}
 
 		private void ConfigurePaint()
