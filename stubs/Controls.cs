@@ -14,14 +14,7 @@ namespace Windows.UI.Xaml.Navigation
 {
 	public delegate void NavigationFailedEventHandler(object sender, NavigationFailedEventArgs e);
 
-	public sealed class NavigationEventArgs : EventArgs
-	{
-		public object Content { get; internal set; }
-
-		public object Parameter { get; internal set; }
-
-		public Type SourcePageType { get; internal set; }
-	}
+	public sealed class NavigationEventArgs : EventArgs { }
 
 	public sealed class NavigationFailedEventArgs : EventArgs
 	{
@@ -89,16 +82,16 @@ namespace Windows.UI.Xaml.Controls
 			}
 			if (Content != null)
 				_backStack.Push(Content);
-			Show(page, parameter);
+			Show(page);
 			return true;
 		}
 
-		public void GoBack() => Show(_backStack.Pop(), null);
+		public void GoBack() => Show(_backStack.Pop());
 
 		/// <summary>Navigated from the page left, to the page shown, which then loads.</summary>
-		void Show(Page page, object parameter)
+		void Show(Page page)
 		{
-			var args = new NavigationEventArgs { Content = page, Parameter = parameter, SourcePageType = page.GetType() };
+			var args = new NavigationEventArgs();
 			Content?.OnNavigatedFrom(args);
 			Content = page;
 			page.Frame = this;
