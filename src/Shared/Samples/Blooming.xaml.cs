@@ -76,19 +76,20 @@ namespace SkiaSamples.Shared.Samples
 			for (int i = 0; i < 4; i++)
 			{
 				int step = i;
-				var path = new SKPath();
+				using var path = new SKPath();
 				path.AddArc(SKRect.Create(new SKPoint(hMargin, vMargin), new SKSize(info.Width - hMargin * 2, info.Height - vMargin * 2)), 0, 0);
 				surface.Canvas.Save();
 
-				var pathMeasure = new SKPathMeasure(path, false, 1);
+				using var pathMeasure = new SKPathMeasure(path, false, 1);
 				// The arc is cut into pieces of _leafSize length; the last piece is clamped to the
 				// path length.
 				for (int j = 0; j * _leafSize < pathMeasure.Length; j++)
 				{
-					var pathPart = new SKPath();
+					using var pathPart = new SKPath();
 					pathMeasure.GetSegment(j * _leafSize, Math.Min((j + 1) * _leafSize, pathMeasure.Length), pathPart, true);
 					canvas.DrawPath(pathPart, _whitePaint);
 				} 
+				surface.Canvas.Restore();
 			}
 			_frame++;
 		}

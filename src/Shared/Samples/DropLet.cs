@@ -75,6 +75,8 @@ namespace SkiaSamples.Shared.Samples
 				// Only rings still fading are grown; rings at zero or below keep their radius.
 				Rings.Where(r => r.Fading > 0).ToList().ForEach(ring => ring.Grow());
 				ringDelay = 1;
+				// Once every ring has faded, the droplet is done and the page removes it.
+				IsInactive = Rings.All(r => r.Fading <= 0);
 			}
 
 			if (_isFalling && !HasFallen)

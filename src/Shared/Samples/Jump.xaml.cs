@@ -186,11 +186,15 @@ namespace SkiaSamples.Shared.Samples
 
 			_frame++;
 
-			// From frame 80 on, this overrides any phase every frame, including one set earlier in
-			// the loop, so the phase stays HyperCruise until Reset.
-			if (_frame >= 80)
+			// HyperCruise starts at frame 80 and lasts _jumpFrames frames; the reverse cruise
+			// follows it, until every star is out of view.
+			if (_frame == 80)
 			{
 				_phase = Phase.HyperCruise;
+			}
+			else if (_frame == 80 + _jumpFrames)
+			{
+				_phase = Phase.ReverseHyperCruise;
 			}
 
 			switch (_phase)
@@ -215,10 +219,9 @@ namespace SkiaSamples.Shared.Samples
 
 					foreach (var item in _hCSwarm)
 					{
-						// The frame passed is offset by the enum's numeric value, so RayIn's start
-						// frame, where it snaps positions, falls where the frame counter equals
-						// that value.
-						item.RayIn(center, _frame - (int)Phase.HyperCruise, _jumpFrames);
+						// The frame passed counts from the phase's start at frame 80, so RayIn snaps
+						// positions on the phase's first frame.
+						item.RayIn(center, _frame - 80, _jumpFrames);
 					}
 
 					break;
@@ -339,7 +342,7 @@ namespace SkiaSamples.Shared.Samples
 				{
 					// The rectangles use the offset centre left by the last line pass, a factor of
 					// 1.4.
-					e.Surface.Canvas.DrawRect(new SKRect((float)(offsetCenter.X + (x - offsetCenter.X) * 0.97), (float)(offsetCenter.Y + (y - offsetCenter.Y) * 0.97), (float)(offsetCenter.X + (x - offsetCenter.X) * 0.97), (float)(offsetCenter.Y + (y - offsetCenter.Y) * 0.97)), circleColors[0]);
+					e.Surface.Canvas.DrawRect(new SKRect((float)(offsetCenter.X + (x - offsetCenter.X) * 0.97 - 1.0f), (float)(offsetCenter.Y + (y - offsetCenter.Y) * 0.97 - 1.0f), (float)(offsetCenter.X + (x - offsetCenter.X) * 0.97 + 1.0f), (float)(offsetCenter.Y + (y - offsetCenter.Y) * 0.97 + 1.0f)), circleColors[0]);
 					e.Surface.Canvas.DrawRect(new SKRect((float)(offsetCenter.X + (x -  offsetCenter.X) * 0.97 - 1.5f ), (float)(offsetCenter.Y + (y -  offsetCenter.Y) * 0.97 - 1.5f), (float)(offsetCenter.X + (x -  offsetCenter.X) * 0.97 + 1.5f), (float)(offsetCenter.Y + (y -  offsetCenter.Y) * 0.97 + 1.5f)), circleColors[1]);
 					e.Surface.Canvas.DrawRect(new SKRect((float)(center.X + (x - center.X) * 0.97 - 1.0f), (float)(center.Y + (y - center.Y) * 0.97 - 1.0f), (float)(center.X + (x - center.X) * 0.97 + 1.0f), (float)(center.Y + (y - center.Y) * 0.97 + 1.0f)), circleColors[0]);
 					e.Surface.Canvas.DrawRect(new SKRect((float)(center.X + (x - center.X) * 0.97 - 1.5f), (float)(center.Y + (y - center.Y) * 0.97 - 1.5f), (float)(center.X + (x - center.X) * 0.97 + 1.5f), (float)(center.Y + (y - center.Y) * 0.97 + 1.5f)), circleColors[1]);
@@ -387,17 +390,9 @@ namespace SkiaSamples.Shared.Samples
 
 			var centerY = height >> 1;
 
-			// When the star is level with the centre this stays a signed horizontal distance,
-			// otherwise it becomes the Euclidean distance. The angle below is the arctangent of
-			// the vertical offset over that value, so it lies strictly between minus and plus π/2.
-			double deltaToCenter = center.X - position.X;
-
-			if (centerY - position.Y != 0)
-			{
-				deltaToCenter = Math.Sqrt(Math.Pow(center.X - position.X, 2) + Math.Pow(center.Y - position.Y, 2));
-			}
-
-			_vector = Math.Atan((centerY - position.Y) / (deltaToCenter));
+			// The angle points from the centre to the spawn point, so MoveOut moves the star
+			// outward on every side.
+			_vector = Math.Atan2(position.Y - centerY, position.X - center.X);
 
 			var minOffset = 350;
 
@@ -523,11 +518,11 @@ namespace SkiaSamples.Shared.Samples
 		public void RayOut(int speed)
 		{
 			_position.X -= speed;
-			// The tail is clamped at -100, and the out-of-view check only fires above 2500 or
-			// below -800. A tail that starts between those bounds never triggers it.
+			// The tail is clamped at -100, so the out-of-view check, above 2500 or below -800,
+			// follows the head.
 			var x = Math.Max(-100f, _tailPosition.X - speed);
 			_tailPosition.X = x;
-			if (x > 2500 || x < -800)
+			if (_position.X > 2500 || _position.X < -800)
 			{
 				IsOutOfView = true;
 			}

@@ -211,11 +211,15 @@ namespace SkiaSamples.Shared.Samples
 
 			_frame++;
 
-			// From frame 80 on, the phase is forced to HyperCruise every frame until Reset at
-			// frame 1351.
-			if (_frame >= 80)
+			// HyperCruise starts at frame 80 and lasts _jumpFrames frames; the reverse cruise
+			// follows it, until every star is out of view.
+			if (_frame == 80)
 			{
 				_phase = Phase.HyperCruise;
+			}
+			else if (_frame == 80 + _jumpFrames)
+			{
+				_phase = Phase.ReverseHyperCruise;
 			}
 
 			switch (_phase)
@@ -240,7 +244,7 @@ namespace SkiaSamples.Shared.Samples
 
 					foreach (var item in _hCSwarm)
 					{
-						item.RayIn(center, _frame - (int)Phase.HyperCruise, _jumpFrames);
+						item.RayIn(center, _frame - 80, _jumpFrames);
 					}
 
 					break;
@@ -353,7 +357,7 @@ namespace SkiaSamples.Shared.Samples
 
 				if (_phase == Phase.First || _phase == Phase.Final)
 				{
-					e.Surface.Canvas.DrawRect(new SKRect((float)(offsetCenter.X + (x - offsetCenter.X) * 0.97), (float)(offsetCenter.Y + (y - offsetCenter.Y) * 0.97), (float)(offsetCenter.X + (x - offsetCenter.X) * 0.97), (float)(offsetCenter.Y + (y - offsetCenter.Y) * 0.97)), circleColors[0]);
+					e.Surface.Canvas.DrawRect(new SKRect((float)(offsetCenter.X + (x - offsetCenter.X) * 0.97 - 1.0f), (float)(offsetCenter.Y + (y - offsetCenter.Y) * 0.97 - 1.0f), (float)(offsetCenter.X + (x - offsetCenter.X) * 0.97 + 1.0f), (float)(offsetCenter.Y + (y - offsetCenter.Y) * 0.97 + 1.0f)), circleColors[0]);
 					e.Surface.Canvas.DrawRect(new SKRect((float)(offsetCenter.X + (x -  offsetCenter.X) * 0.97 - 1.5f ), (float)(offsetCenter.Y + (y -  offsetCenter.Y) * 0.97 - 1.5f), (float)(offsetCenter.X + (x -  offsetCenter.X) * 0.97 + 1.5f), (float)(offsetCenter.Y + (y -  offsetCenter.Y) * 0.97 + 1.5f)), circleColors[1]);
 					e.Surface.Canvas.DrawRect(new SKRect((float)(center.X + (x - center.X) * 0.97 - 1.0f), (float)(center.Y + (y - center.Y) * 0.97 - 1.0f), (float)(center.X + (x - center.X) * 0.97 + 1.0f), (float)(center.Y + (y - center.Y) * 0.97 + 1.0f)), circleColors[0]);
 					e.Surface.Canvas.DrawRect(new SKRect((float)(center.X + (x - center.X) * 0.97 - 1.5f), (float)(center.Y + (y - center.Y) * 0.97 - 1.5f), (float)(center.X + (x - center.X) * 0.97 + 1.5f), (float)(center.Y + (y - center.Y) * 0.97 + 1.5f)), circleColors[1]);
