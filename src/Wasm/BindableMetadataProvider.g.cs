@@ -32,7 +32,7 @@ namespace SkiaSamples.Wasm
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public global::Uno.UI.DataBinding.IBindableType GetBindableTypeByFullName(string typeName)
 		{
-			var typeInfo = _bindableTypeCacheByFullName[typeName] as z;
+			var typeInfo = _bindableTypeCacheByFullName[typeName] as CacheEntry;
 			
 			var typeValue = typeInfo?.value;
 			if (typeValue == null)
@@ -41,21 +41,21 @@ namespace SkiaSamples.Wasm
 				if (builder != null)
 				{
 					typeValue = builder();
-					_bindableTypeCacheByFullName[typeName] = new z { builder = null, value = typeValue };
+					_bindableTypeCacheByFullName[typeName] = new CacheEntry { builder = null, value = typeValue };
 				}
 			}
 			
 			return typeValue;
 		}
 		
-		private sealed class z
+		private sealed class CacheEntry
 		{
 			public global::Uno.UI.DataBinding.IBindableType value;
 			
 			public TypeBuilderDelegate builder;
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public z() {}
+			public CacheEntry() {}
 		}
 	}
 }

@@ -85,7 +85,7 @@ namespace SkiaSamples.Tests
 
 			Assert.Equal("screen: Jump | painted 1", output[1]);
 			Assert.Equal("screen: Ovni | painted 1", output[2]);
-			// JumpGL repaints itself through DrawGLLoop2 while it is shown.
+			// JumpGL repaints itself through DrawGLLoop while it is shown.
 			Assert.True(int.Parse(output[3].Substring("screen: JumpGL | painted ".Length)) > 1, output[3]);
 			Assert.Equal("screen: Ovni | painted 1", output[5]);
 			Assert.Equal("screen: Jump | painted 1", output[7]);

@@ -14,7 +14,7 @@ namespace SkiaSamples.Shared.Samples
 		bool _isFalling;
 		bool _isInactive;
 		float _maxRadius;
-		double ringDelay = 25;
+		double _ringDelay = 25;
 
 		public List<DropRing> Rings
 		{
@@ -68,13 +68,13 @@ namespace SkiaSamples.Shared.Samples
 		public void Move()
 		{
 			// Rings wait 25 frames after creation before growing, then grow once every two frames.
-			if (ringDelay > 0)
-				ringDelay--;
+			if (_ringDelay > 0)
+				_ringDelay--;
 			else
 			{
 				// Only rings still fading are grown; rings at zero or below keep their radius.
 				Rings.Where(r => r.Fading > 0).ToList().ForEach(ring => ring.Grow());
-				ringDelay = 1;
+				_ringDelay = 1;
 				// Once every ring has faded, the droplet is done and the page removes it.
 				IsInactive = Rings.All(r => r.Fading <= 0);
 			}
@@ -94,8 +94,8 @@ namespace SkiaSamples.Shared.Samples
 		private void Drop()
 		{
 			_isFalling = true;
-			var myRnd = new Random();
-			_direction.X = Convert.ToInt32((myRnd.NextDouble() - 0.5) * _origin.Y + 1 / 18);
+			var random = new Random();
+			_direction.X = Convert.ToInt32((random.NextDouble() - 0.5) * _origin.Y + 1 / 18);
 		}
 
 		private void CreateRing()

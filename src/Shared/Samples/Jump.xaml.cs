@@ -17,13 +17,13 @@ namespace SkiaSamples.Shared.Samples
 
 		private List<Particle> _swarm;
 
-		private List<Particle> _hCSwarm;
+		private List<Particle> _hyperCruiseSwarm;
 		private bool _isInitialized;
 		private int _frame;
 		private Phase _phase;
 		private int _jumpFrames;
 		private int _decelerationFrames;
-		private int cycle;
+		private int _cycle;
 
 		public Jump()
 		{
@@ -119,7 +119,7 @@ namespace SkiaSamples.Shared.Samples
 		/// </summary>
 		private void CreateHyperCruiseSwarm(int radius, int width, int height, SKPoint center)
 		{
-			_hCSwarm.Clear();
+			_hyperCruiseSwarm.Clear();
 
 			var random = new Random();
 			var count = 2350;
@@ -135,7 +135,7 @@ namespace SkiaSamples.Shared.Samples
 					IsGoingIn = true
 				};
 
-				_hCSwarm.Add(star);
+				_hyperCruiseSwarm.Add(star);
 			}
 		}
 
@@ -158,12 +158,12 @@ namespace SkiaSamples.Shared.Samples
 			_jumpFrames = 380;
 			_decelerationFrames = 100;
 			_swarm = new List<Particle>();
-			_hCSwarm = new List<Particle>();
+			_hyperCruiseSwarm = new List<Particle>();
 			// The swarms are sized to twice the integer half-size, so an odd canvas dimension
 			// loses one pixel; for a 801-wide canvas the swarm spans 0 to 800.
 			CreateStarSwarm((int)centerX << 1, (int)centerY << 1, center);
 			CreateHyperCruiseSwarm(radius, (int)centerX << 1, (int)centerY << 1, center);
-			cycle = 0;
+			_cycle = 0;
 		}
 
 		private void Canvas_PaintSurface(object sender, SKPaintSurfaceEventArgs e)
@@ -217,7 +217,7 @@ namespace SkiaSamples.Shared.Samples
 
 				case Phase.HyperCruise:
 
-					foreach (var item in _hCSwarm)
+					foreach (var item in _hyperCruiseSwarm)
 					{
 						// The frame passed counts from the phase's start at frame 80, so RayIn snaps
 						// positions on the phase's first frame.
@@ -297,8 +297,8 @@ namespace SkiaSamples.Shared.Samples
 			{
 				// The offset grows with each pass: 1.0, 1.2, 1.4. This shifts the echo lines'
 				// origin down and right of the true centre on later passes.
-				var strokeOfset = 1 - (counter * -0.2);
-				offsetCenter = new SKPoint((float)(centerX * strokeOfset), (float)(centerY * strokeOfset));
+				var strokeOffset = 1 - (counter * -0.2);
+				offsetCenter = new SKPoint((float)(centerX * strokeOffset), (float)(centerY * strokeOffset));
 				// Draw Lines
 				for (int index = 0; index < particleLines.Count; ++index)
 				{
@@ -470,7 +470,7 @@ namespace SkiaSamples.Shared.Samples
 			}
 		}
 
-		public void RayIn(SKPoint Center, int currentFrame, int maxFrames)
+		public void RayIn(SKPoint center, int currentFrame, int maxFrames)
 		{
 			if (!IsGoingIn)
 			{
@@ -486,7 +486,7 @@ namespace SkiaSamples.Shared.Samples
 			// farther x to the nearer one, floored. The tail collapses onto the head.
 			if (currentFrame == 0)
 			{
-				var startX = Center.X;
+				var startX = center.X;
 				var initialX = _initialPosition.X;
 				var farthestX = Math.Max(startX, initialX);
 				var nearestX = Math.Min(startX, initialX);
@@ -495,7 +495,7 @@ namespace SkiaSamples.Shared.Samples
 				{
 					_position.X = nearestX;
 				}
-				_position.Y = Center.Y;
+				_position.Y = center.Y;
 				_tailPosition = _position;
 				return;
 			}
@@ -503,10 +503,10 @@ namespace SkiaSamples.Shared.Samples
 			var remainingFrames = maxFrames - currentFrame;
 			// Each frame the head moves halfway toward a target left of centre by remaining^0.7.
 			// At remaining 100 that is about 25 px. Y closes 6% of its gap per frame.
-			_position.X += (float)((Center.X - Math.Pow(remainingFrames, 0.7f) - _position.X) * 0.5);
-			_position.Y += (float)(((double)Center.Y - _position.Y) * 0.06f);
-			var centerX = Center.X;
-			var centerY = Center.Y;
+			_position.X += (float)((center.X - Math.Pow(remainingFrames, 0.7f) - _position.X) * 0.5);
+			_position.Y += (float)(((double)center.Y - _position.Y) * 0.06f);
+			var centerX = center.X;
+			var centerY = center.Y;
 			var slope = (float)Math.Tan(_vector);
 			// A negative remaining count, past maxFrames, makes Math.Pow return NaN for these
 			// fractional exponents, so the tail coordinates become NaN.

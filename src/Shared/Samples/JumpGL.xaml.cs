@@ -21,13 +21,13 @@ namespace SkiaSamples.Shared.Samples
 
 		private List<Particle> _swarm;
 
-		private List<Particle> _hCSwarm;
+		private List<Particle> _hyperCruiseSwarm;
 		private bool _isInitialized;
 		private int _frame;
 		private Phase _phase;
 		private int _jumpFrames;
 		private int _decelerationFrames;
-		private int cycle;
+		private int _cycle;
 
 		CancellationTokenSource _cancellations;
 
@@ -36,7 +36,7 @@ namespace SkiaSamples.Shared.Samples
 		/// about every delay milliseconds until cancelled. Calling it twice adds the handler again
 		/// and replaces the token source.
 		/// </summary>
-		public async void DrawGLLoop2(SKSwapChainPanel canvas, EventHandler<SKPaintGLSurfaceEventArgs> drawFunction, double delayBetweenLoops)
+		public async void DrawGLLoop(SKSwapChainPanel canvas, EventHandler<SKPaintGLSurfaceEventArgs> drawFunction, double delayBetweenLoops)
 		{
 			_cancellations = new CancellationTokenSource();
 
@@ -71,7 +71,7 @@ namespace SkiaSamples.Shared.Samples
 			ConfigurePaint();
 			// The loop starts from the constructor and is not awaited; it runs until the page is
 			// navigated away from.
-			DrawGLLoop2(GPUCanvas, OnPaintGL, delayBetweenLoops: 10);
+			DrawGLLoop(GPUCanvas, OnPaintGL, delayBetweenLoops: 10);
 		}
 
 		private void ConfigurePaint()
@@ -150,7 +150,7 @@ namespace SkiaSamples.Shared.Samples
 
 		private void CreateHyperCruiseSwarm(int radius, int width, int height, SKPoint center)
 		{
-			_hCSwarm.Clear();
+			_hyperCruiseSwarm.Clear();
 
 			var random = new Random();
 			var count = 2350;
@@ -166,7 +166,7 @@ namespace SkiaSamples.Shared.Samples
 					IsGoingIn = true
 				};
 
-				_hCSwarm.Add(star);
+				_hyperCruiseSwarm.Add(star);
 			}
 		}
 
@@ -185,10 +185,10 @@ namespace SkiaSamples.Shared.Samples
 			_jumpFrames = 380;
 			_decelerationFrames = 100;
 			_swarm = new List<Particle>();
-			_hCSwarm = new List<Particle>();
+			_hyperCruiseSwarm = new List<Particle>();
 			CreateStarSwarm((int)centerX << 1, (int)centerY << 1, center);
 			CreateHyperCruiseSwarm(radius, (int)centerX << 1, (int)centerY << 1, center);
-			cycle = 0;
+			_cycle = 0;
 		}
 
 		private void OnPaintGL(object sender, SKPaintGLSurfaceEventArgs e)
@@ -242,7 +242,7 @@ namespace SkiaSamples.Shared.Samples
 
 				case Phase.HyperCruise:
 
-					foreach (var item in _hCSwarm)
+					foreach (var item in _hyperCruiseSwarm)
 					{
 						item.RayIn(center, _frame - 80, _jumpFrames);
 					}
@@ -319,8 +319,8 @@ namespace SkiaSamples.Shared.Samples
 			{
 				// The offset factor is 1.0, 1.2, 1.4 across passes. The rectangles below reuse the
 				// final 1.4 centre.
-				var strokeOfset = 1 - (counter * -0.2);
-				offsetCenter = new SKPoint((float)(centerX * strokeOfset), (float)(centerY * strokeOfset));
+				var strokeOffset = 1 - (counter * -0.2);
+				offsetCenter = new SKPoint((float)(centerX * strokeOffset), (float)(centerY * strokeOffset));
 				// Draw Lines
 				for (int index = 0; index < particleLines.Count; ++index)
 				{

@@ -25,7 +25,7 @@ namespace SkiaSamples.Shared.Samples
 		bool _isInitialized;
 		int _frame;
 		int _decelerationFrames;
-		int cycle;
+		int _cycle;
 
 		List<Disc> _discs;
 
@@ -91,7 +91,7 @@ namespace SkiaSamples.Shared.Samples
 			// Each frame repaints from black, so nothing from the previous frame remains visible.
 			canvas.Clear(SKColors.Black);
 
-			cycle++;
+			_cycle++;
 
 			_frame++;
 		}
