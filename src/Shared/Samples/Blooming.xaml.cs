@@ -75,7 +75,6 @@ namespace SkiaSamples.Shared.Samples
 			}
 			for (int i = 0; i < 4; i++)
 			{
-				int step = i;
 				using var path = new SKPath();
 				path.AddArc(SKRect.Create(new SKPoint(hMargin, vMargin), new SKSize(info.Width - hMargin * 2, info.Height - vMargin * 2)), 0, 0);
 				surface.Canvas.Save();
@@ -122,7 +121,7 @@ namespace SkiaSamples.Shared.Samples
 					{
 						// Each call adds 399 small steps, each a 1/400 share of about pi / 9.
 						_rotation += 3.1415f / step / smoothRate;
-						Task.Delay(2).GetAwaiter().GetResult();;
+						Task.Delay(2).GetAwaiter().GetResult();
 					}
 				});
 		}

@@ -70,12 +70,10 @@ namespace SkiaSamples.Shared.Samples
 				_isInitialized = true;
 			}
 
-			DropLet newDrop;
 			// A new droplet is added every 55 frames, sized to the current surface.
 			if(_frame - _creationFrame == 55)
 			{
-				newDrop = new DropLet(info.Width, info.Height);
-				_droplets.Add(newDrop);
+				_droplets.Add(new DropLet(info.Width, info.Height));
 				_creationFrame = _frame;
 			}
 

@@ -520,8 +520,7 @@ namespace SkiaSamples.Shared.Samples
 			_position.X -= speed;
 			// The tail is clamped at -100, so the out-of-view check, above 2500 or below -800,
 			// follows the head.
-			var x = Math.Max(-100f, _tailPosition.X - speed);
-			_tailPosition.X = x;
+			_tailPosition.X = Math.Max(-100f, _tailPosition.X - speed);
 			if (_position.X > 2500 || _position.X < -800)
 			{
 				IsOutOfView = true;
